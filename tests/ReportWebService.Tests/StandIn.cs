@@ -1,0 +1,29 @@
+using System;
+using System.Net;
+using System.Net.Sockets;
+using System.ServiceModel;
+using CrissCrossLib.ReportWebService;
+
+namespace ReportWebService.Tests {
+    // The stand-in report server on a free loopback port, and the contract opened on it as a caller opens it.
+    public sealed class StandIn : IDisposable {
+        readonly HttpListener listener;
+        readonly ChannelFactory<ReportingService2005Soap> factory;
+        public readonly ReportingService2005Soap Server;
+
+        public StandIn() {
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            var url = "http://127.0.0.1:" + ((IPEndPoint)probe.LocalEndpoint).Port + "/ReportServer/";
+            probe.Stop();
+            listener = ReportServer.Program.Start(url);
+            factory = new ChannelFactory<ReportingService2005Soap>(new BasicHttpBinding(), new EndpointAddress(url + "ReportService2005.asmx"));
+            Server = factory.CreateChannel();
+        }
+
+        public void Dispose() {
+            factory.Abort();
+            listener.Stop();
+        }
+    }
+}
