@@ -1,6 +1,5 @@
 using System.Linq;
 using System.ServiceModel;
-using System.Text;
 using CrissCrossLib.ReportWebService;
 using Xunit;
 
@@ -38,8 +37,7 @@ namespace ReportWebService.Tests {
         [Fact]
         public void DependentItemsAreTheLinksOfAReportAndTheUsersOfADataSource() {
             using var standIn = new StandIn();
-            var rs = standIn.Server;
-            rs.CreateReport(new CreateReportRequest { Report = "Sales", Parent = "/", Definition = Encoding.UTF8.GetBytes("<Report/>") });
+            var rs = standIn.WithReport();
             rs.CreateLinkedReport(new CreateLinkedReportRequest { Report = "North", Parent = "/", Link = "/Sales" });
             rs.CreateDataSource(new CreateDataSourceRequest { DataSource = "Warehouse", Parent = "/", Definition = new DataSourceDefinition { Extension = "SQL" } });
             rs.SetItemDataSources(new SetItemDataSourcesRequest { Item = "/Sales", DataSources = new[] { new DataSource { Name = "Main", Item = new DataSourceReference { Reference = "/Warehouse" } } } });

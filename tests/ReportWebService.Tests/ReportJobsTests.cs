@@ -8,13 +8,6 @@ using Xunit;
 namespace ReportWebService.Tests {
     // Jobs 2 to 9: properties, reports, parameters, resources, data sources, execution, history and schedules.
     public class ReportJobsTests {
-        static readonly byte[] Definition = Encoding.UTF8.GetBytes("<Report><Body/></Report>");
-
-        static ReportingService2005Soap WithReport(StandIn standIn) {
-            standIn.Server.CreateReport(new CreateReportRequest { Report = "Sales", Parent = "/", Definition = Definition });
-            return standIn.Server;
-        }
-
         static string Code(Action call) => Assert.Throws<FaultException>(call).Code.Name;
 
         [Fact]
@@ -34,15 +27,15 @@ namespace ReportWebService.Tests {
         [Fact]
         public void ReportsAndLinkedReportsArePublished() {
             using var standIn = new StandIn();
-            var rs = WithReport(standIn);
-            Assert.Equal(Definition, rs.GetReportDefinition(new GetReportDefinitionRequest { Report = "/Sales" }).Definition);
+            var rs = standIn.WithReport();
+            Assert.Equal(StandIn.Definition, rs.GetReportDefinition(new GetReportDefinitionRequest { Report = "/Sales" }).Definition);
             var changed = Encoding.UTF8.GetBytes("<Report><Body>2</Body></Report>");
             rs.CreateReport(new CreateReportRequest { Report = "Sales", Parent = "/", Overwrite = true, Definition = changed });
             Assert.Equal(changed, rs.GetReportDefinition(new GetReportDefinitionRequest { Report = "/Sales" }).Definition);
-            rs.SetReportDefinition(new SetReportDefinitionRequest { Report = "/Sales", Definition = Definition });
-            Assert.Equal(Definition, rs.GetReportDefinition(new GetReportDefinitionRequest { Report = "/Sales" }).Definition);
+            rs.SetReportDefinition(new SetReportDefinitionRequest { Report = "/Sales", Definition = StandIn.Definition });
+            Assert.Equal(StandIn.Definition, rs.GetReportDefinition(new GetReportDefinitionRequest { Report = "/Sales" }).Definition);
 
-            rs.CreateReport(new CreateReportRequest { Report = "Costs", Parent = "/", Definition = Definition });
+            rs.CreateReport(new CreateReportRequest { Report = "Costs", Parent = "/", Definition = StandIn.Definition });
             rs.CreateLinkedReport(new CreateLinkedReportRequest { Report = "North", Parent = "/", Link = "/Sales" });
             Assert.Equal("/Sales", rs.GetReportLink(new GetReportLinkRequest { Report = "/North" }).Link);
             rs.SetReportLink(new SetReportLinkRequest { Report = "/North", Link = "/Costs" });
@@ -53,8 +46,8 @@ namespace ReportWebService.Tests {
         [Fact]
         public void PublishingRulesAreEnforced() {
             using var standIn = new StandIn();
-            var rs = WithReport(standIn);
-            Assert.Equal("rsItemAlreadyExists", Code(() => rs.CreateReport(new CreateReportRequest { Report = "Sales", Parent = "/", Definition = Definition })));
+            var rs = standIn.WithReport();
+            Assert.Equal("rsItemAlreadyExists", Code(() => rs.CreateReport(new CreateReportRequest { Report = "Sales", Parent = "/", Definition = StandIn.Definition })));
             rs.CreateFolder(new CreateFolderRequest { Folder = "Archive", Parent = "/" });
             Assert.Equal("rsWrongItemType", Code(() => rs.CreateLinkedReport(new CreateLinkedReportRequest { Report = "North", Parent = "/", Link = "/Archive" })));
             Assert.Equal("rsItemNotFound", Code(() => rs.GetRenderResource(new GetRenderResourceRequest { Format = "NOSUCHFORMAT" })));
@@ -63,7 +56,7 @@ namespace ReportWebService.Tests {
         [Fact]
         public void ReportParametersAreStored() {
             using var standIn = new StandIn();
-            var rs = WithReport(standIn);
+            var rs = standIn.WithReport();
             rs.SetReportParameters(new SetReportParametersRequest { Report = "/Sales", Parameters = new[] { new ReportParameter { Name = "Region", Type = ParameterTypeEnum.String,
                 Prompt = "Region?", Dependencies = new[] { "Country" }, ValidValues = new[] { new ValidValue { Label = "North", Value = "N" } }, DefaultValues = new[] { "N" } } } });
             var parameter = rs.GetReportParameters(new GetReportParametersRequest { Report = "/Sales" }).Parameters.Single();
@@ -85,7 +78,7 @@ namespace ReportWebService.Tests {
         [Fact]
         public void SharedDataSourcesAreStoredEnabledAndPromptedFor() {
             using var standIn = new StandIn();
-            var rs = WithReport(standIn);
+            var rs = standIn.WithReport();
             rs.CreateDataSource(new CreateDataSourceRequest { DataSource = "Warehouse", Parent = "/", Definition = new DataSourceDefinition {
                 Extension = "SQL", ConnectString = "Data Source=one", CredentialRetrieval = CredentialRetrievalEnum.Prompt, Prompt = "Warehouse password?", Enabled = true } });
             var definition = rs.GetDataSourceContents(new GetDataSourceContentsRequest { DataSource = "/Warehouse" }).Definition;
@@ -111,7 +104,7 @@ namespace ReportWebService.Tests {
         [Fact]
         public void ExecutionAndCacheOptionsAreStored() {
             using var standIn = new StandIn();
-            var rs = WithReport(standIn);
+            var rs = standIn.WithReport();
             var options = rs.GetExecutionOptions(new GetExecutionOptionsRequest { Report = "/Sales" });
             Assert.Equal(ExecutionSettingEnum.Live, options.ExecutionSetting);
             Assert.IsType<NoSchedule>(options.Item);
@@ -134,7 +127,7 @@ namespace ReportWebService.Tests {
         [Fact]
         public void ReportHistoryIsKeptWithItsOptionsAndLimit() {
             using var standIn = new StandIn();
-            var rs = WithReport(standIn);
+            var rs = standIn.WithReport();
             rs.SetReportHistoryOptions(new SetReportHistoryOptionsRequest { Report = "/Sales", EnableManualSnapshotCreation = true, KeepExecutionSnapshots = true,
                 Item = new ScheduleDefinition { StartDateTime = new DateTime(2026, 2, 1), Item = new DailyRecurrence { DaysInterval = 3 } } });
             var options = rs.GetReportHistoryOptions(new GetReportHistoryOptionsRequest { Report = "/Sales" });
@@ -157,7 +150,7 @@ namespace ReportWebService.Tests {
         [Fact]
         public void SharedSchedulesArePausedResumedAndFoundOnTheirReports() {
             using var standIn = new StandIn();
-            var rs = WithReport(standIn);
+            var rs = standIn.WithReport();
             var daily = new ScheduleDefinition { StartDateTime = new DateTime(2026, 3, 1, 2, 0, 0), Item = new DailyRecurrence { DaysInterval = 1 } };
             var id = rs.CreateSchedule(new CreateScheduleRequest { Name = "Nightly", ScheduleDefinition = daily }).ScheduleID;
             rs.SetScheduleProperties(new SetSchedulePropertiesRequest { ScheduleID = id, Name = "Every night", ScheduleDefinition = daily });

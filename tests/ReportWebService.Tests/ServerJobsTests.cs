@@ -10,11 +10,6 @@ namespace ReportWebService.Tests {
     public class ServerJobsTests {
         const string Email = "Report Server Email";
 
-        static ReportingService2005Soap WithReport(StandIn standIn) {
-            standIn.Server.CreateReport(new CreateReportRequest { Report = "Sales", Parent = "/", Definition = Encoding.UTF8.GetBytes("<Report/>") });
-            return standIn.Server;
-        }
-
         static string Subscribe(ReportingService2005Soap rs, string eventType, string matchData) => rs.CreateSubscription(new CreateSubscriptionRequest {
             Report = "/Sales", ExtensionSettings = new ExtensionSettings { Extension = Email, ParameterValues = new[] { new ParameterValue { Name = "TO", Value = "ann@example.org" } } },
             Description = "Weekly sales", EventType = eventType, MatchData = matchData, Parameters = new[] { new ParameterValue { Name = "Region", Value = "North" } } }).SubscriptionID;
@@ -27,7 +22,7 @@ namespace ReportWebService.Tests {
         [Fact]
         public void SubscriptionsAndDataDrivenSubscriptionsAreStoredAndListed() {
             using var standIn = new StandIn();
-            var rs = WithReport(standIn);
+            var rs = standIn.WithReport();
             var id = Subscribe(rs, "TimedSubscription", "<ScheduleDefinition/>");
             rs.SetSubscriptionProperties(new SetSubscriptionPropertiesRequest { SubscriptionID = id, ExtensionSettings = rs.GetSubscriptionProperties(new GetSubscriptionPropertiesRequest { SubscriptionID = id }).ExtensionSettings,
                 Description = "Daily sales", EventType = "TimedSubscription", Parameters = new[] { new ParameterValue { Name = "Region", Value = "South" } } });
@@ -74,7 +69,7 @@ namespace ReportWebService.Tests {
         [Fact]
         public void AFiredEventStartsAJobThatCanBeCancelled() {
             using var standIn = new StandIn();
-            var rs = WithReport(standIn);
+            var rs = standIn.WithReport();
             Subscribe(rs, "SnapshotUpdated", "/Sales");
             rs.FireEvent(new FireEventRequest { EventType = "SnapshotUpdated", EventData = "/Other" });
             Assert.Empty(rs.ListJobs(new ListJobsRequest()).Jobs);

@@ -2,6 +2,7 @@ using System;
 using System.Net;
 using System.Net.Sockets;
 using System.ServiceModel;
+using System.Text;
 using CrissCrossLib.ReportWebService;
 
 namespace ReportWebService.Tests {
@@ -10,6 +11,7 @@ namespace ReportWebService.Tests {
         readonly HttpListener listener;
         readonly ChannelFactory<ReportingService2005Soap> factory;
         public readonly ReportingService2005Soap Server;
+        public static readonly byte[] Definition = Encoding.UTF8.GetBytes("<Report><Body/></Report>");
 
         public StandIn() {
             var probe = new TcpListener(IPAddress.Loopback, 0);
@@ -19,6 +21,12 @@ namespace ReportWebService.Tests {
             listener = ReportServer.Program.Start(url);
             factory = new ChannelFactory<ReportingService2005Soap>(new BasicHttpBinding(), new EndpointAddress(url + "ReportService2005.asmx"));
             Server = factory.CreateChannel();
+        }
+
+        // Publishes the report /Sales, and answers the contract.
+        public ReportingService2005Soap WithReport() {
+            Server.CreateReport(new CreateReportRequest { Report = "Sales", Parent = "/", Definition = Definition });
+            return Server;
         }
 
         public void Dispose() {
