@@ -302,17 +302,17 @@ namespace ReportServer {
         }
 
         public SetSchedulePropertiesResponse SetScheduleProperties(SetSchedulePropertiesRequest r) {
-            var schedule = FindSchedule(r.ScheduleID);
+            var schedule = Find(schedules, r.ScheduleID);
             (schedule.Name, schedule.Definition, schedule.NextRunTime) = (r.Name, r.ScheduleDefinition, r.ScheduleDefinition.StartDateTime);
             return new();
         }
 
         public GetSchedulePropertiesResponse GetScheduleProperties(GetSchedulePropertiesRequest r) => new() { Schedule = FindSchedule(r.ScheduleID) };
         public ListSchedulesResponse ListSchedules(ListSchedulesRequest r) => new() { Schedules = schedules.Keys.Select(FindSchedule).ToArray() };
-        public PauseScheduleResponse PauseSchedule(PauseScheduleRequest r) { FindSchedule(r.ScheduleID).State = ScheduleStateEnum.Paused; return new(); }
-        public ResumeScheduleResponse ResumeSchedule(ResumeScheduleRequest r) { FindSchedule(r.ScheduleID).State = ScheduleStateEnum.Ready; return new(); }
-        public ListScheduledReportsResponse ListScheduledReports(ListScheduledReportsRequest r) => new() { Reports = Scheduled(FindSchedule(r.ScheduleID).ScheduleID).Select(n => n.Info).ToArray() };
-        public DeleteScheduleResponse DeleteSchedule(DeleteScheduleRequest r) { schedules.Remove(FindSchedule(r.ScheduleID).ScheduleID); return new(); }
+        public PauseScheduleResponse PauseSchedule(PauseScheduleRequest r) { Find(schedules, r.ScheduleID).State = ScheduleStateEnum.Paused; return new(); }
+        public ResumeScheduleResponse ResumeSchedule(ResumeScheduleRequest r) { Find(schedules, r.ScheduleID).State = ScheduleStateEnum.Ready; return new(); }
+        public ListScheduledReportsResponse ListScheduledReports(ListScheduledReportsRequest r) => new() { Reports = Scheduled(Find(schedules, r.ScheduleID).ScheduleID).Select(n => n.Info).ToArray() };
+        public DeleteScheduleResponse DeleteSchedule(DeleteScheduleRequest r) { schedules.Remove(Find(schedules, r.ScheduleID).ScheduleID); return new(); }
 
         // Job 10: subscriptions.
         string Subscribe(string id, string report, ExtensionSettings settings, DataRetrievalPlan plan, string description, string eventType, string matchData, ParameterValueOrFieldReference[] parameters) {
@@ -352,8 +352,10 @@ namespace ReportServer {
 
         public ListSubscriptionsResponse ListSubscriptions(ListSubscriptionsRequest r) => new() { SubscriptionItems = subscriptions.Values
             .Where(s => (r.Report == null || s.Info.Path == r.Report) && (r.Owner == null || s.Info.Owner == r.Owner)).Select(s => s.Info).ToArray() };
-        public ListSubscriptionsUsingDataSourceResponse ListSubscriptionsUsingDataSource(ListSubscriptionsUsingDataSourceRequest r) => new() { SubscriptionItems = subscriptions.Values
-            .Where(s => (s.Plan?.Item as DataSourceReference)?.Reference == SharedDataSource(r.DataSource).Info.Path).Select(s => s.Info).ToArray() };
+        public ListSubscriptionsUsingDataSourceResponse ListSubscriptionsUsingDataSource(ListSubscriptionsUsingDataSourceRequest r) {
+            var path = SharedDataSource(r.DataSource).Info.Path;
+            return new() { SubscriptionItems = subscriptions.Values.Where(s => (s.Plan?.Item as DataSourceReference)?.Reference == path).Select(s => s.Info).ToArray() };
+        }
         public DeleteSubscriptionResponse DeleteSubscription(DeleteSubscriptionRequest r) { subscriptions.Remove(Find(subscriptions, r.SubscriptionID).Info.SubscriptionID); return new(); }
 
         public PrepareQueryResponse PrepareQuery(PrepareQueryRequest r) => new() { DataSettings = r.DataSet, Changed = false,
