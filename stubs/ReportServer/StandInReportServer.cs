@@ -470,6 +470,12 @@ namespace ReportServer {
         XElement FindModelItem(string model, string id) => id == null ? ModelOf(model)
             : ModelOf(model).DescendantsAndSelf().FirstOrDefault(e => (string)e.Attribute("ID") == id && ItemType(e) != null) ?? throw Fail("rsItemNotFound", "The model item '" + id + "' cannot be found.");
 
+        // The model's catalog item, once its item ID is found in the definition.
+        Node ModelHaving(string model, string id) {
+            FindModelItem(model, id);
+            return Get(model);
+        }
+
         static byte[] Generated(string name, Node source) => Encoding.UTF8.GetBytes(new XElement("SemanticModel", new XAttribute("ID", NewId()), new XElement("Name", name),
             new XElement("Description", "Generated from " + source.Info.Path + " (" + source.Definition.Extension + ")")).ToString());
 
@@ -502,24 +508,20 @@ namespace ReportServer {
         }
 
         public SetModelDrillthroughReportsResponse SetModelDrillthroughReports(SetModelDrillthroughReportsRequest r) {
-            FindModelItem(r.Model, r.ModelItemID);
-            Get(r.Model).Drillthrough[r.ModelItemID] = r.Reports ?? new ModelDrillthroughReport[0];
+            ModelHaving(r.Model, r.ModelItemID).Drillthrough[r.ModelItemID] = r.Reports ?? new ModelDrillthroughReport[0];
             return new();
         }
 
         public ListModelDrillthroughReportsResponse ListModelDrillthroughReports(ListModelDrillthroughReportsRequest r) {
-            FindModelItem(r.Model, r.ModelItemID);
-            return new() { Reports = Get(r.Model).Drillthrough.GetValueOrDefault(r.ModelItemID) ?? new ModelDrillthroughReport[0] };
+            return new() { Reports = ModelHaving(r.Model, r.ModelItemID).Drillthrough.GetValueOrDefault(r.ModelItemID) ?? new ModelDrillthroughReport[0] };
         }
 
         (Policy[] Policies, bool Inherited) ItemPoliciesOf(string model, string id) {
-            FindModelItem(model, id);
-            return Get(model).ItemPolicies.TryGetValue(id, out var policies) ? (policies, false) : (PoliciesOf(model).Policies, true);
+            return ModelHaving(model, id).ItemPolicies.TryGetValue(id, out var policies) ? (policies, false) : (PoliciesOf(model).Policies, true);
         }
 
         public SetModelItemPoliciesResponse SetModelItemPolicies(SetModelItemPoliciesRequest r) {
-            FindModelItem(r.Model, r.ModelItemID);
-            Get(r.Model).ItemPolicies[r.ModelItemID] = r.Policies ?? new Policy[0];
+            ModelHaving(r.Model, r.ModelItemID).ItemPolicies[r.ModelItemID] = r.Policies ?? new Policy[0];
             return new();
         }
 
@@ -529,7 +531,7 @@ namespace ReportServer {
         }
 
         public GetModelItemPermissionsResponse GetModelItemPermissions(GetModelItemPermissionsRequest r) => new() { Permissions = Permissions(ItemPoliciesOf(r.Model, r.ModelItemID).Policies) };
-        public InheritModelItemParentSecurityResponse InheritModelItemParentSecurity(InheritModelItemParentSecurityRequest r) { FindModelItem(r.Model, r.ModelItemID); Get(r.Model).ItemPolicies.Remove(r.ModelItemID); return new(); }
+        public InheritModelItemParentSecurityResponse InheritModelItemParentSecurity(InheritModelItemParentSecurityRequest r) { ModelHaving(r.Model, r.ModelItemID).ItemPolicies.Remove(r.ModelItemID); return new(); }
         public RemoveAllModelItemPoliciesResponse RemoveAllModelItemPolicies(RemoveAllModelItemPoliciesRequest r) { Get(r.Model, ItemTypeEnum.Model).ItemPolicies.Clear(); return new(); }
     }
 }
