@@ -399,14 +399,15 @@ namespace ReportServer {
         // Job 13: batches.
         public CreateBatchResponse CreateBatch(CreateBatchRequest r) { var id = NewId(); batches[id] = new List<Action>(); return new() { BatchID = id }; }
 
-        public ExecuteBatchResponse ExecuteBatch(ExecuteBatchRequest r) {
-            var queue = Find(batches, r.BatchHeader?.BatchID);
-            batches.Remove(r.BatchHeader.BatchID);
-            queue.ForEach(run => run());
-            return new();
+        // Closes the open batch that the header names, and answers its queue.
+        List<Action> Close(BatchHeader header) {
+            var queue = Find(batches, header?.BatchID);
+            batches.Remove(header.BatchID);
+            return queue;
         }
 
-        public CancelBatchResponse CancelBatch(CancelBatchRequest r) { batches.Remove(r.BatchHeader?.BatchID ?? throw NotFound(null)); return new(); }
+        public ExecuteBatchResponse ExecuteBatch(ExecuteBatchRequest r) { Close(r.BatchHeader).ForEach(run => run()); return new(); }
+        public CancelBatchResponse CancelBatch(CancelBatchRequest r) { Close(r.BatchHeader); return new(); }
 
         // Job 14: roles and tasks.
         static IEnumerable<Task> Tasks(SecurityScopeEnum scope) => TaskNames.Where(s => scope == SecurityScopeEnum.All || s.Key == scope)
