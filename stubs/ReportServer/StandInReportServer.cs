@@ -146,14 +146,25 @@ namespace ReportServer {
             Get(ParentOf(r.Target), ItemTypeEnum.Folder);
             if (items.ContainsKey(r.Target)) throw Fail("rsItemAlreadyExists", "The item '" + r.Target + "' already exists.");
             foreach (var n in moved) {
-                items.Remove(n.Info.Path);
-                items[n.Info.Path = r.Target + n.Info.Path.Substring(r.Item.Length)] = n;
+                var from = n.Info.Path;
+                items.Remove(from);
+                items[n.Info.Path = r.Target + from.Substring(r.Item.Length)] = n;
+                // What refers to the item by its path follows it.
+                foreach (var x in items.Values.Where(x => x.Link == from)) x.Link = n.Info.Path;
+                foreach (var d in items.Values.SelectMany(x => x.DataSources).Select(d => d.Item).Concat(subscriptions.Values.Select(s => s.Plan?.Item))
+                    .OfType<DataSourceReference>().Where(d => d.Reference == from)) d.Reference = n.Info.Path;
+                foreach (var d in items.Values.SelectMany(x => x.Drillthrough.Values).SelectMany(a => a).Where(d => d.Path == from)) d.Path = n.Info.Path;
+                foreach (var s in subscriptions.Values.Where(s => s.Info.Path == from)) (s.Info.Path, s.Info.Report) = (n.Info.Path, n.Info.Path.Substring(n.Info.Path.LastIndexOf('/') + 1));
             }
             moved[0].Info.Name = r.Target.Substring(r.Target.LastIndexOf('/') + 1);
             return new();
         }
 
-        public DeleteItemResponse DeleteItem(DeleteItemRequest r) { Subtree(r.Item).ForEach(n => items.Remove(n.Info.Path)); return new(); }
+        // A deleted report's subscriptions go with it.
+        public DeleteItemResponse DeleteItem(DeleteItemRequest r) {
+            Subtree(r.Item).ForEach(n => { items.Remove(n.Info.Path); foreach (var s in subscriptions.Values.Where(s => s.Info.Path == n.Info.Path).ToList()) subscriptions.Remove(s.Info.SubscriptionID); });
+            return new();
+        }
 
         public FindItemsResponse FindItems(FindItemsRequest r) => new() { Items = Under(r.Folder, true)
             .Where(n => r.BooleanOperator == BooleanOperatorEnum.Or ? r.Conditions.Any(c => Matches(n, c)) : r.Conditions.All(c => Matches(n, c))).Select(n => n.Info).ToArray() };

@@ -43,6 +43,12 @@ namespace ReportWebService.Tests {
             rs.SetItemDataSources(new SetItemDataSourcesRequest { Item = "/Sales", DataSources = new[] { new DataSource { Name = "Main", Item = new DataSourceReference { Reference = "/Warehouse" } } } });
             Assert.Equal(new[] { "/North" }, Paths(rs.ListDependentItems(new ListDependentItemsRequest { Item = "/Sales" }).CatalogItems));
             Assert.Equal(new[] { "/Sales" }, Paths(rs.ListDependentItems(new ListDependentItemsRequest { Item = "/Warehouse" }).CatalogItems));
+
+            rs.CreateFolder(new CreateFolderRequest { Folder = "Archive", Parent = "/" });
+            rs.MoveItem(new MoveItemRequest { Item = "/Sales", Target = "/Archive/Sales" });
+            rs.MoveItem(new MoveItemRequest { Item = "/Warehouse", Target = "/Archive/Warehouse" });
+            Assert.Equal("/Archive/Sales", rs.GetReportLink(new GetReportLinkRequest { Report = "/North" }).Link);
+            Assert.Equal(new[] { "/Archive/Sales" }, Paths(rs.ListDependentItems(new ListDependentItemsRequest { Item = "/Archive/Warehouse" }).CatalogItems));
         }
 
         [Fact]

@@ -50,6 +50,12 @@ namespace ReportWebService.Tests {
             Assert.Empty(rs.ListSubscriptions(new ListSubscriptionsRequest { Owner = "nobody" }).SubscriptionItems);
             rs.DeleteSubscription(new DeleteSubscriptionRequest { SubscriptionID = id });
             Assert.Equal(driven, rs.ListSubscriptions(new ListSubscriptionsRequest { Report = "/Sales" }).SubscriptionItems.Single().SubscriptionID);
+            rs.MoveItem(new MoveItemRequest { Item = "/Sales", Target = "/Revenue" });
+            rs.MoveItem(new MoveItemRequest { Item = "/Warehouse", Target = "/Stores" });
+            Assert.Equal(driven, rs.ListSubscriptions(new ListSubscriptionsRequest { Report = "/Revenue" }).SubscriptionItems.Single().SubscriptionID);
+            Assert.Equal(driven, rs.ListSubscriptionsUsingDataSource(new ListSubscriptionsUsingDataSourceRequest { DataSource = "/Stores" }).SubscriptionItems.Single().SubscriptionID);
+            rs.DeleteItem(new DeleteItemRequest { Item = "/Revenue" });
+            Assert.Empty(rs.ListSubscriptions(new ListSubscriptionsRequest()).SubscriptionItems);
         }
 
         [Fact]
@@ -176,7 +182,9 @@ namespace ReportWebService.Tests {
             Assert.Null(rs.ListModelItemChildren(new ListModelItemChildrenRequest { Model = "/Sales", ModelItemID = "E1" }).ModelItems.Single().ModelItems);
 
             rs.SetModelDrillthroughReports(new SetModelDrillthroughReportsRequest { Model = "/Sales", ModelItemID = "E1", Reports = new[] { new ModelDrillthroughReport { Path = "/Customers", Type = DrillthroughType.List } } });
-            Assert.Equal("/Customers", rs.ListModelDrillthroughReports(new ListModelDrillthroughReportsRequest { Model = "/Sales", ModelItemID = "E1" }).Reports.Single().Path);
+            rs.CreateReport(new CreateReportRequest { Report = "Customers", Parent = "/", Definition = StandIn.Definition });
+            rs.MoveItem(new MoveItemRequest { Item = "/Customers", Target = "/Clients" });
+            Assert.Equal("/Clients", rs.ListModelDrillthroughReports(new ListModelDrillthroughReportsRequest { Model = "/Sales", ModelItemID = "E1" }).Reports.Single().Path);
             rs.SetModelDefinition(new SetModelDefinitionRequest { Model = "/Sales", Definition = Encoding.UTF8.GetBytes("<SemanticModel ID='M'/>") });
             Assert.Equal("<SemanticModel ID='M'/>", Encoding.UTF8.GetString(rs.GetUserModel(new GetUserModelRequest { Model = "/Sales" }).Definition));
 
