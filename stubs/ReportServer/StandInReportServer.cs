@@ -143,6 +143,7 @@ namespace ReportServer {
 
         public MoveItemResponse MoveItem(MoveItemRequest r) {
             var moved = Subtree(r.Item);
+            if (r.Target.StartsWith(r.Item + "/")) throw Fail("rsInvalidMove", "The item '" + r.Item + "' cannot be moved into itself.");
             Get(ParentOf(r.Target), ItemTypeEnum.Folder);
             if (items.ContainsKey(r.Target)) throw Fail("rsItemAlreadyExists", "The item '" + r.Target + "' already exists.");
             foreach (var n in moved) {

@@ -59,6 +59,7 @@ namespace ReportWebService.Tests {
             rs.CreateFolder(new CreateFolderRequest { Folder = "Sales", Parent = "/" });
             Assert.Equal("rsItemAlreadyExists", Assert.Throws<FaultException>(() => rs.CreateFolder(new CreateFolderRequest { Folder = "Sales", Parent = "/" })).Code.Name);
             Assert.Equal("rsItemNotFound", Assert.Throws<FaultException>(() => rs.CreateFolder(new CreateFolderRequest { Folder = "2025", Parent = "/Nowhere" })).Code.Name);
+            Assert.Equal("rsInvalidMove", Assert.Throws<FaultException>(() => rs.MoveItem(new MoveItemRequest { Item = "/Sales", Target = "/Sales/Sales" })).Code.Name);
         }
     }
 }
