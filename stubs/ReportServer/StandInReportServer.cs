@@ -371,7 +371,7 @@ namespace ReportServer {
         public DeleteSubscriptionResponse DeleteSubscription(DeleteSubscriptionRequest r) { subscriptions.Remove(Find(subscriptions, r.SubscriptionID).Info.SubscriptionID); return new(); }
 
         public PrepareQueryResponse PrepareQuery(PrepareQueryRequest r) => new() { DataSettings = r.DataSet, Changed = false,
-            ParameterNames = Regex.Matches(r.DataSet.Query.CommandText, @"@(\w+)").Select(m => m.Groups[1].Value).Distinct().ToArray() };
+            ParameterNames = Regex.Matches(r.DataSet.Query.CommandText, @"(?<!@)@(\w+)").Select(m => m.Groups[1].Value).Distinct().ToArray() };
 
         // Job 11: extensions and events.
         static Extension MakeExtension(ExtensionTypeEnum type, string name) => new() { ExtensionType = type, Name = name, LocalizedName = name, Visible = true, IsModelGenerationSupported = name == "SQL" };

@@ -33,7 +33,7 @@ namespace ReportWebService.Tests {
 
             rs.CreateDataSource(new CreateDataSourceRequest { DataSource = "Warehouse", Parent = "/", Definition = new DataSourceDefinition { Extension = "SQL" } });
             var plan = new DataRetrievalPlan { Item = new DataSourceReference { Reference = "/Warehouse" },
-                DataSet = new DataSetDefinition { Name = "Recipients", Query = new QueryDefinition { CommandText = "select * from R where Region = @Region and Year = @Year or Region = @Region" } } };
+                DataSet = new DataSetDefinition { Name = "Recipients", Query = new QueryDefinition { CommandText = "select * from R where Region = @Region and Year = @Year or Region = @Region; select @@ROWCOUNT" } } };
             var prepared = rs.PrepareQuery(new PrepareQueryRequest { DataSource = new DataSource { Name = "Main", Item = plan.Item }, DataSet = plan.DataSet });
             Assert.Equal(new[] { "Region", "Year" }, prepared.ParameterNames);
             var driven = rs.CreateDataDrivenSubscription(new CreateDataDrivenSubscriptionRequest { Report = "/Sales", DataRetrievalPlan = plan,
