@@ -136,7 +136,7 @@ namespace ReportServer {
                 ? value.Equals(condition.Value, StringComparison.OrdinalIgnoreCase) : value.Contains(condition.Value, StringComparison.OrdinalIgnoreCase));
         }
 
-        // Job 1: the catalog.
+        // The catalog.
         public CreateFolderResponse CreateFolder(CreateFolderRequest r) { Add(r.Folder, r.Parent, ItemTypeEnum.Folder, false, r.Properties); return new(); }
         public ListChildrenResponse ListChildren(ListChildrenRequest r) => new() { CatalogItems = Under(r.Item, r.Recursive).Select(n => n.Info).ToArray() };
         public GetItemTypeResponse GetItemType(GetItemTypeRequest r) => new() { Type = r.Item != null && items.TryGetValue(r.Item, out var n) ? n.Info.Type : ItemTypeEnum.Unknown };
@@ -175,7 +175,7 @@ namespace ReportServer {
             return new() { CatalogItems = items.Values.Where(n => n.Link == path || n.DataSources.Any(d => (d.Item as DataSourceReference)?.Reference == path)).Select(n => n.Info).ToArray() };
         }
 
-        // Job 2: properties.
+        // Properties.
         public GetPropertiesResponse GetProperties(GetPropertiesRequest r) {
             var node = Get(r.Item);
             var values = typeof(CatalogItem).GetFields().Where(f => f.GetValue(node.Info) != null)
@@ -192,7 +192,7 @@ namespace ReportServer {
             return new();
         }
 
-        // Job 3: reports and linked reports.
+        // Reports and linked reports.
         public CreateReportResponse CreateReport(CreateReportRequest r) {
             SetContent(Add(r.Report, r.Parent, ItemTypeEnum.Report, r.Overwrite, r.Properties), r.Definition);
             return new() { Warnings = new Warning[0] };
@@ -213,11 +213,11 @@ namespace ReportServer {
         public GetRenderResourceResponse GetRenderResource(GetRenderResourceRequest r) => new() { Result = new byte[0],
             MimeType = r.Format != null && RenderFormats.TryGetValue(r.Format, out var mime) ? mime : throw Fail("rsItemNotFound", "No rendering extension is named '" + r.Format + "'.") };
 
-        // Job 4: report parameters.
+        // Report parameters.
         public GetReportParametersResponse GetReportParameters(GetReportParametersRequest r) => new() { Parameters = Report(r.Report).Parameters };
         public SetReportParametersResponse SetReportParameters(SetReportParametersRequest r) { Report(r.Report).Parameters = r.Parameters ?? new ReportParameter[0]; return new(); }
 
-        // Job 5: resources.
+        // Resources.
         public CreateResourceResponse CreateResource(CreateResourceRequest r) {
             SetContent(Add(r.Resource, r.Parent, ItemTypeEnum.Resource, r.Overwrite, r.Properties), r.Contents).Info.MimeType = r.MimeType;
             return new();
@@ -230,7 +230,7 @@ namespace ReportServer {
 
         public SetResourceContentsResponse SetResourceContents(SetResourceContentsRequest r) { SetContent(Get(r.Resource, ItemTypeEnum.Resource), r.Contents).Info.MimeType = r.MimeType; return new(); }
 
-        // Job 6: shared data sources.
+        // Shared data sources.
         Node SharedDataSource(string path) => Get(path, ItemTypeEnum.DataSource);
         DataSourceDefinition Resolve(DataSource d) => d.Item is DataSourceReference x ? SharedDataSource(x.Reference).Definition : d.Item as DataSourceDefinition;
 
@@ -246,7 +246,7 @@ namespace ReportServer {
             .Where(d => Resolve(d)?.CredentialRetrieval == CredentialRetrievalEnum.Prompt)
             .Select(d => new DataSourcePrompt { Name = d.Name, DataSourceID = d.Item is DataSourceReference x ? SharedDataSource(x.Reference).Info.ID : null, Prompt = Resolve(d).Prompt }).ToArray() };
 
-        // Jobs 7 and 8: execution, caching and history options, stored as the requests that set them.
+        // Execution, caching and history options, stored as the requests that set them.
         T Saved<T>(string report) where T : class => Report(report).Options.GetValueOrDefault(typeof(T)) as T;
         TResponse Save<TResponse>(string report, object request) where TResponse : new() { Report(report).Options[request.GetType()] = request; return new TResponse(); }
 
@@ -296,7 +296,7 @@ namespace ReportServer {
             return new() { HistoryLimit = o == null || o.UseSystem ? systemLimit : o.HistoryLimit, IsSystem = o == null || o.UseSystem, SystemLimit = systemLimit };
         }
 
-        // Job 9: shared schedules.
+        // Shared schedules.
         IEnumerable<Node> Scheduled(string id) => items.Values.Where(n => n.Options.Values.Select(o => o switch {
             SetExecutionOptionsRequest e => e.Item, SetReportHistoryOptionsRequest h => h.Item, SetCacheOptionsRequest c => (c.Item as ScheduleExpiration)?.Item, _ => null })
             .Any(o => (o as ScheduleReference)?.ScheduleID == id));
@@ -326,7 +326,7 @@ namespace ReportServer {
         public ListScheduledReportsResponse ListScheduledReports(ListScheduledReportsRequest r) => new() { Reports = Scheduled(Find(schedules, r.ScheduleID).ScheduleID).Select(n => n.Info).ToArray() };
         public DeleteScheduleResponse DeleteSchedule(DeleteScheduleRequest r) { schedules.Remove(Find(schedules, r.ScheduleID).ScheduleID); return new(); }
 
-        // Job 10: subscriptions.
+        // Subscriptions.
         string Subscribe(string id, string report, ExtensionSettings settings, DataRetrievalPlan plan, string description, string eventType, string matchData, ParameterValueOrFieldReference[] parameters) {
             var s = id != null ? Find(subscriptions, id) : new Sub { Info = new Subscription { SubscriptionID = NewId(), Owner = user, Path = report,
                 Report = Report(report).Info.Name, Status = "New Subscription", Active = new ActiveState(), IsDataDriven = plan != null } };
@@ -373,7 +373,7 @@ namespace ReportServer {
         public PrepareQueryResponse PrepareQuery(PrepareQueryRequest r) => new() { DataSettings = r.DataSet, Changed = false,
             ParameterNames = Regex.Matches(r.DataSet.Query.CommandText, @"(?<!@)@(\w+)").Select(m => m.Groups[1].Value).Distinct().ToArray() };
 
-        // Job 11: extensions and events.
+        // Extensions and events.
         static Extension MakeExtension(ExtensionTypeEnum type, string name) => new() { ExtensionType = type, Name = name, LocalizedName = name, Visible = true, IsModelGenerationSupported = name == "SQL" };
 
         public ListExtensionsResponse ListExtensions(ListExtensionsRequest r) => new() { Extensions = DeliverySettings.Keys.Select(n => MakeExtension(ExtensionTypeEnum.Delivery, n))
@@ -404,11 +404,11 @@ namespace ReportServer {
             return new();
         }
 
-        // Job 12: running jobs.
+        // Running jobs.
         public ListJobsResponse ListJobs(ListJobsRequest r) => new() { Jobs = jobs.Values.ToArray() };
         public CancelJobResponse CancelJob(CancelJobRequest r) => new() { CancelJobResult = r.JobID != null && jobs.Remove(r.JobID) };
 
-        // Job 13: batches.
+        // Batches.
         public CreateBatchResponse CreateBatch(CreateBatchRequest r) { var id = NewId(); batches[id] = new List<Action>(); return new() { BatchID = id }; }
 
         // Closes the open batch that the header names, and answers its queue.
@@ -421,7 +421,7 @@ namespace ReportServer {
         public ExecuteBatchResponse ExecuteBatch(ExecuteBatchRequest r) { Close(r.BatchHeader).ForEach(run => run()); return new(); }
         public CancelBatchResponse CancelBatch(CancelBatchRequest r) { Close(r.BatchHeader); return new(); }
 
-        // Job 14: roles and tasks.
+        // Roles and tasks.
         static IEnumerable<Task> Tasks(SecurityScopeEnum scope) => TaskNames.Where(s => scope == SecurityScopeEnum.All || s.Key == scope)
             .SelectMany(s => s.Value.Select(name => new Task { TaskID = s.Key + "/" + name, Name = name, Description = name }));
 
@@ -444,7 +444,7 @@ namespace ReportServer {
         public SetRolePropertiesResponse SetRoleProperties(SetRolePropertiesRequest r) => Define(Find(roles, r.Name).Role.Name, r.Description, r.Tasks);
         public DeleteRoleResponse DeleteRole(DeleteRoleRequest r) { roles.Remove(Find(roles, r.Name).Role.Name); return new(); }
 
-        // Job 15: item and system security.
+        // Item and system security.
         (Policy[] Policies, bool Inherited) PoliciesOf(string path) {
             var node = Get(path);
             return node.Policies != null || node.Info.Path == "/" ? (node.Policies ?? new Policy[0], false) : (PoliciesOf(ParentOf(path)).Policies, true);
@@ -461,7 +461,7 @@ namespace ReportServer {
         public GetSystemPoliciesResponse GetSystemPolicies(GetSystemPoliciesRequest r) => new() { Policies = systemPolicies };
         public GetSystemPermissionsResponse GetSystemPermissions(GetSystemPermissionsRequest r) => new() { Permissions = Permissions(systemPolicies) };
 
-        // Job 16: sign-in.
+        // Sign-in.
         public LogonUserResponse LogonUser(LogonUserRequest r) { user = string.IsNullOrEmpty(r.userName) ? throw Fail("rsLogonFailed", "Logon failed: no user name.") : r.userName; return new(); }
         public LogoffResponse Logoff(LogoffRequest r) { user = null; return new(); }
 
@@ -471,7 +471,7 @@ namespace ReportServer {
         public ListSecureMethodsResponse ListSecureMethods(ListSecureMethodsRequest r) => new() { ListSecureMethodsResult = typeof(ReportingService2005Soap).GetMethods()
             .Where(m => CarriesPassword(m.GetParameters()[0].ParameterType, new HashSet<System.Type>())).Select(m => m.Name).OrderBy(n => n, StringComparer.Ordinal).ToArray() };
 
-        // Jobs 17 and 18: report models, whose items are the elements of the definition that have an ID.
+        // Report models, whose items are the elements of the definition that have an ID.
         XElement ModelOf(string path) => XElement.Load(new MemoryStream(Get(path, ItemTypeEnum.Model).Content));
         static string Child(XElement e, string name) => e.Elements().FirstOrDefault(c => c.Name.LocalName == name)?.Value;
         static ModelItemTypeEnum? ItemType(XElement e) =>
