@@ -6,8 +6,8 @@ using CrissCrossLib.ReportWebService;
 using Xunit;
 
 namespace ReportWebService.Tests {
-    // Jobs 10 to 18: subscriptions, extensions and events, jobs, batches, roles, security, sign-in and report models.
-    public class ServerJobsTests {
+    // Subscriptions, extensions and events, jobs, batches, roles, security, sign-in and report models.
+    public class ServerTests {
         const string Email = "Report Server Email";
 
         static string Subscribe(ReportingService2005Soap rs, string eventType, string matchData) => rs.CreateSubscription(new CreateSubscriptionRequest {

@@ -6,8 +6,8 @@ using CrissCrossLib.ReportWebService;
 using Xunit;
 
 namespace ReportWebService.Tests {
-    // Jobs 2 to 9: properties, reports, parameters, resources, data sources, execution, history and schedules.
-    public class ReportJobsTests {
+    // Properties, reports, parameters, resources, data sources, execution, history and schedules.
+    public class ReportTests {
         static string Code(Action call) => Assert.Throws<FaultException>(call).Code.Name;
 
         [Fact]
