@@ -146,6 +146,7 @@ namespace ReportServer {
             if (r.Target.StartsWith(r.Item + "/")) throw Fail("rsInvalidMove", "The item '" + r.Item + "' cannot be moved into itself.");
             Get(ParentOf(r.Target), ItemTypeEnum.Folder);
             if (items.ContainsKey(r.Target)) throw Fail("rsItemAlreadyExists", "The item '" + r.Target + "' already exists.");
+            moved[0].Info.Name = r.Target.Substring(r.Target.LastIndexOf('/') + 1);
             foreach (var n in moved) {
                 var from = n.Info.Path;
                 items.Remove(from);
@@ -155,9 +156,8 @@ namespace ReportServer {
                 foreach (var d in items.Values.SelectMany(x => x.DataSources).Select(d => d.Item).Concat(subscriptions.Values.Select(s => s.Plan?.Item))
                     .OfType<DataSourceReference>().Where(d => d.Reference == from)) d.Reference = n.Info.Path;
                 foreach (var d in items.Values.SelectMany(x => x.Drillthrough.Values).SelectMany(a => a).Where(d => d.Path == from)) d.Path = n.Info.Path;
-                foreach (var s in subscriptions.Values.Where(s => s.Info.Path == from)) (s.Info.Path, s.Info.Report) = (n.Info.Path, n.Info.Path.Substring(n.Info.Path.LastIndexOf('/') + 1));
+                foreach (var s in subscriptions.Values.Where(s => s.Info.Path == from)) (s.Info.Path, s.Info.Report) = (n.Info.Path, n.Info.Name);
             }
-            moved[0].Info.Name = r.Target.Substring(r.Target.LastIndexOf('/') + 1);
             return new();
         }
 
