@@ -178,8 +178,8 @@ namespace ReportServer {
         // Properties.
         public GetPropertiesResponse GetProperties(GetPropertiesRequest r) {
             var node = Get(r.Item);
-            var values = typeof(CatalogItem).GetFields().Where(f => f.GetValue(node.Info) != null)
-                .ToDictionary(f => f.Name, f => f.GetValue(node.Info) is DateTime d ? d.ToString("s") : f.GetValue(node.Info).ToString());
+            var values = typeof(CatalogItem).GetFields().Select(f => (f.Name, Value: f.GetValue(node.Info))).Where(f => f.Value != null)
+                .ToDictionary(f => f.Name, f => f.Value is DateTime d ? d.ToString("s") : f.Value.ToString());
             foreach (var p in node.Properties) values[p.Key] = p.Value;
             return new() { Values = Pick(values, r.Properties) };
         }
