@@ -1,5 +1,4 @@
 using System.Linq;
-using System.ServiceModel;
 using CrissCrossLib.ReportWebService;
 using Xunit;
 
@@ -55,11 +54,11 @@ namespace ReportWebService.Tests {
         public void CatalogErrorsReachTheCallerAsFaultsWithTheServersCodes() {
             using var standIn = new StandIn();
             var rs = standIn.Server;
-            Assert.Equal("rsItemNotFound", Assert.Throws<FaultException>(() => rs.ListChildren(new ListChildrenRequest { Item = "/Missing" })).Code.Name);
+            Assert.Equal("rsItemNotFound", StandIn.Code(() => rs.ListChildren(new ListChildrenRequest { Item = "/Missing" })));
             rs.CreateFolder(new CreateFolderRequest { Folder = "Sales", Parent = "/" });
-            Assert.Equal("rsItemAlreadyExists", Assert.Throws<FaultException>(() => rs.CreateFolder(new CreateFolderRequest { Folder = "Sales", Parent = "/" })).Code.Name);
-            Assert.Equal("rsItemNotFound", Assert.Throws<FaultException>(() => rs.CreateFolder(new CreateFolderRequest { Folder = "2025", Parent = "/Nowhere" })).Code.Name);
-            Assert.Equal("rsInvalidMove", Assert.Throws<FaultException>(() => rs.MoveItem(new MoveItemRequest { Item = "/Sales", Target = "/Sales/Sales" })).Code.Name);
+            Assert.Equal("rsItemAlreadyExists", StandIn.Code(() => rs.CreateFolder(new CreateFolderRequest { Folder = "Sales", Parent = "/" })));
+            Assert.Equal("rsItemNotFound", StandIn.Code(() => rs.CreateFolder(new CreateFolderRequest { Folder = "2025", Parent = "/Nowhere" })));
+            Assert.Equal("rsInvalidMove", StandIn.Code(() => rs.MoveItem(new MoveItemRequest { Item = "/Sales", Target = "/Sales/Sales" })));
         }
     }
 }

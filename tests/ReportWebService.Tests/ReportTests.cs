@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.ServiceModel;
 using System.Text;
 using CrissCrossLib.ReportWebService;
 using Xunit;
@@ -8,8 +7,6 @@ using Xunit;
 namespace ReportWebService.Tests {
     // Properties, reports, parameters, resources, data sources, execution, history and schedules.
     public class ReportTests {
-        static string Code(Action call) => Assert.Throws<FaultException>(call).Code.Name;
-
         [Fact]
         public void ItemAndServerPropertiesAreStoredAndRead() {
             using var standIn = new StandIn();
@@ -47,10 +44,10 @@ namespace ReportWebService.Tests {
         public void PublishingRulesAreEnforced() {
             using var standIn = new StandIn();
             var rs = standIn.WithReport();
-            Assert.Equal("rsItemAlreadyExists", Code(() => rs.CreateReport(new CreateReportRequest { Report = "Sales", Parent = "/", Definition = StandIn.Definition })));
+            Assert.Equal("rsItemAlreadyExists", StandIn.Code(() => rs.CreateReport(new CreateReportRequest { Report = "Sales", Parent = "/", Definition = StandIn.Definition })));
             rs.CreateFolder(new CreateFolderRequest { Folder = "Archive", Parent = "/" });
-            Assert.Equal("rsWrongItemType", Code(() => rs.CreateLinkedReport(new CreateLinkedReportRequest { Report = "North", Parent = "/", Link = "/Archive" })));
-            Assert.Equal("rsItemNotFound", Code(() => rs.GetRenderResource(new GetRenderResourceRequest { Format = "NOSUCHFORMAT" })));
+            Assert.Equal("rsWrongItemType", StandIn.Code(() => rs.CreateLinkedReport(new CreateLinkedReportRequest { Report = "North", Parent = "/", Link = "/Archive" })));
+            Assert.Equal("rsItemNotFound", StandIn.Code(() => rs.GetRenderResource(new GetRenderResourceRequest { Format = "NOSUCHFORMAT" })));
         }
 
         [Fact]

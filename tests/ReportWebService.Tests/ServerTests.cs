@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.ServiceModel;
 using System.Text;
 using CrissCrossLib.ReportWebService;
 using Xunit;
@@ -102,7 +101,7 @@ namespace ReportWebService.Tests {
             rs.DeleteItem(new DeleteItemRequest { BatchHeader = batch, Item = "/Sales" });
             rs.CancelBatch(new CancelBatchRequest { BatchHeader = batch });
             Assert.Equal(2, rs.ListChildren(new ListChildrenRequest { Item = "/", Recursive = true }).CatalogItems.Length);
-            Assert.Equal("rsItemNotFound", Assert.Throws<FaultException>(() => rs.ExecuteBatch(new ExecuteBatchRequest { BatchHeader = batch })).Code.Name);
+            Assert.Equal("rsItemNotFound", StandIn.Code(() => rs.ExecuteBatch(new ExecuteBatchRequest { BatchHeader = batch })));
         }
 
         [Fact]
@@ -117,7 +116,7 @@ namespace ReportWebService.Tests {
             Assert.Equal(new[] { "View reports", "Manage reports" }, role.Tasks.Select(t => t.Name));
             Assert.Equal("Publisher", rs.ListRoles(new ListRolesRequest { SecurityScope = SecurityScopeEnum.Catalog }).Roles.Single().Name);
             Assert.Empty(rs.ListRoles(new ListRolesRequest { SecurityScope = SecurityScopeEnum.System }).Roles);
-            Assert.Equal("rsItemAlreadyExists", Assert.Throws<FaultException>(() => rs.CreateRole(new CreateRoleRequest { Name = "Publisher" })).Code.Name);
+            Assert.Equal("rsItemAlreadyExists", StandIn.Code(() => rs.CreateRole(new CreateRoleRequest { Name = "Publisher" })));
             rs.DeleteRole(new DeleteRoleRequest { Name = "Publisher" });
             Assert.Empty(rs.ListRoles(new ListRolesRequest { SecurityScope = SecurityScopeEnum.All }).Roles);
         }
@@ -154,7 +153,7 @@ namespace ReportWebService.Tests {
             rs.Logoff(new LogoffRequest());
             rs.CreateFolder(new CreateFolderRequest { Folder = "Anonymous", Parent = "/" });
             Assert.Equal(new[] { "ann", null }, rs.ListChildren(new ListChildrenRequest { Item = "/" }).CatalogItems.Select(i => i.CreatedBy));
-            Assert.Equal("rsLogonFailed", Assert.Throws<FaultException>(() => rs.LogonUser(new LogonUserRequest { userName = "" })).Code.Name);
+            Assert.Equal("rsLogonFailed", StandIn.Code(() => rs.LogonUser(new LogonUserRequest { userName = "" })));
             var secure = rs.ListSecureMethods(new ListSecureMethodsRequest()).ListSecureMethodsResult;
             Assert.Contains("LogonUser", secure);
             Assert.Contains("SetItemDataSources", secure);
@@ -213,7 +212,7 @@ namespace ReportWebService.Tests {
             rs.SetModelItemPolicies(new SetModelItemPoliciesRequest { Model = "/Sales", ModelItemID = "E2", Policies = new Policy[0] });
             rs.RemoveAllModelItemPolicies(new RemoveAllModelItemPoliciesRequest { Model = "/Sales" });
             Assert.True(rs.GetModelItemPolicies(new GetModelItemPoliciesRequest { Model = "/Sales", ModelItemID = "E2" }).InheritParent);
-            Assert.Equal("rsItemNotFound", Assert.Throws<FaultException>(() => rs.GetModelItemPolicies(new GetModelItemPoliciesRequest { Model = "/Sales", ModelItemID = "X9" })).Code.Name);
+            Assert.Equal("rsItemNotFound", StandIn.Code(() => rs.GetModelItemPolicies(new GetModelItemPoliciesRequest { Model = "/Sales", ModelItemID = "X9" })));
         }
     }
 }

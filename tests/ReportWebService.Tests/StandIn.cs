@@ -4,6 +4,7 @@ using System.Net.Sockets;
 using System.ServiceModel;
 using System.Text;
 using CrissCrossLib.ReportWebService;
+using Xunit;
 
 namespace ReportWebService.Tests {
     // The stand-in report server on a free loopback port, and the contract opened on it as a caller opens it.
@@ -28,6 +29,9 @@ namespace ReportWebService.Tests {
             Server.CreateReport(new CreateReportRequest { Report = "Sales", Parent = "/", Definition = Definition });
             return Server;
         }
+
+        // The server's error code of the fault that the call ends in.
+        public static string Code(Action call) => Assert.Throws<FaultException>(call).Code.Name;
 
         public void Dispose() {
             factory.Abort();
